@@ -452,7 +452,7 @@ namespace ZpivejmePanu
             allSongs.Add(new SongData("563","Kéž byste uposlechli","H. Mikušková","Ž 95"));
             allSongs.Add(new SongData("564","Smiluj se, Bože, nade mnou","H. Mikušková","Ž 51"));
             allSongs.Add(new SongData("565","Má duše žízní","H. Mikušková","Ž 63"));
-            allSongs.Add(new SongData("567","Až procitnu, Hospodine","H. Mikušková","Ž 17"));
+            allSongs.Add(new SongData("566","Až procitnu, Hospodine","H. Mikušková","Ž 17"));
             allSongs.Add(new SongData("567","Bůh je Králem","H. Mikušková","Ž 47"));
 
 

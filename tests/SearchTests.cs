@@ -36,6 +36,7 @@ namespace ZpivejmePanu.Tests
 
             Assert.Equal(new[] { "20" }, Numbers(search.FindSongs("20")));
             Assert.Equal(new[] { "509a" }, Numbers(search.FindSongs("509A")));
+            Assert.Equal(new[] { "567" }, Numbers(search.FindSongs("567")));
         }
 
         [Fact]
